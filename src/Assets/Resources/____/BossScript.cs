@@ -1190,6 +1190,7 @@ public class BossScript : MonoBehaviour {
                 Debug.Log("たまを生成したぜ。" + i );
                         
                 effect.GetComponent<ohudaScript>().スピード =  4f;
+                effect.GetComponent<ohudaScript>().effect.GetComponent<テストsuku>().ダメージ量 = ダメージ量;
 
             }
 
