@@ -89,11 +89,17 @@ public class 障害物Tests {
 		Assert.True( ゲーム.ランナーの.無敵時間残り > 0 );
 	}
 
+	static void 転んでコンティニューを押す( int ステージ, bool 無制限, int アイテム19 ){
+		ゲーム.読み込む( "run", ステージ );
+		転ばせる();
+		GameMasterScript.コンティニュー無制限モード = 無制限;
+		GameMasterScript.アイテム19購入済みフラグ = アイテム19;
+		ゲーム.ススムくん.GetComponent<ススムくんスクリpuト>().復活補助();
+	}
+
 	[Fact]
 	public void 転んだあと広告を見終わるとコンティニューできる(){
-		ゲーム.読み込む( "run", 2 );
-		転ばせる();
-		ゲーム.ススムくん.GetComponent<ススムくんスクリpuト>().復活補助();
+		転んでコンティニューを押す( 2, false, 0 );
 		Assert.Contains( "[ad] rewardedVideo", ゲーム.出力された );
 		復活した();
 		float x = ゲーム.ススムくん.transform.position.x;
@@ -103,24 +109,15 @@ public class 障害物Tests {
 
 	[Fact]
 	public void 無制限モードとステージ19のお札19は広告なしでコンティニューし_ほかのステージでは広告(){
-		ゲーム.読み込む( "run", 2 );
-		転ばせる();
-		GameMasterScript.コンティニュー無制限モード = true;
-		ゲーム.ススムくん.GetComponent<ススムくんスクリpuト>().復活補助();
+		転んでコンティニューを押す( 2, true, 0 );
 		復活した();
 		Assert.DoesNotContain( "[ad]", ゲーム.出力された );
 
-		ゲーム.読み込む( "run", 19 );
-		転ばせる();
-		GameMasterScript.アイテム19購入済みフラグ = 1;
-		ゲーム.ススムくん.GetComponent<ススムくんスクリpuト>().復活補助();
+		転んでコンティニューを押す( 19, false, 1 );
 		復活した();
 		Assert.DoesNotContain( "[ad]", ゲーム.出力された );
 
-		ゲーム.読み込む( "run", 18 );
-		転ばせる();
-		GameMasterScript.アイテム19購入済みフラグ = 1;
-		ゲーム.ススムくん.GetComponent<ススムくんスクリpuト>().復活補助();
+		転んでコンティニューを押す( 18, false, 1 );
 		Assert.Contains( "[ad]", ゲーム.出力された );
 	}
 
