@@ -83,7 +83,7 @@ public class RunnerScript : MonoBehaviour {
 
 	public void 転ぶ(){
 		GameMasterScript.転びフラグ = true;
-		構え直す();
+		立つ();
 		動作の残り秒数 = 0;
 		アニメーション( "転ぶ" );
 	}
@@ -112,14 +112,18 @@ public class RunnerScript : MonoBehaviour {
 
 	//地面に立って、走るか構える
 	void 構え直す(){
-		transform.localPosition = new Vector3( transform.localPosition.x, 0, transform.localPosition.z );
-		当たり箱.center = 立っているときの中心;
-		当たり箱.size = 立っているときの大きさ;
+		立つ();
 		if( SceneManager.GetActiveScene().name == "battle" ){
 			アニメーション( "臨戦態勢" );
 		}else{
 			アニメーション( "走る" );
 		}
+	}
+
+	void 立つ(){
+		transform.localPosition = new Vector3( transform.localPosition.x, 0, transform.localPosition.z );
+		当たり箱.center = 立っているときの中心;
+		当たり箱.size = 立っているときの大きさ;
 	}
 
 	void アニメーション( string 名前 ){
