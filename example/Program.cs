@@ -59,9 +59,10 @@ public static class Program {
 		string 様子 = SceneManager.GetActiveScene().name + " キャラ名=" + GameMasterScript.キャラ名;
 		GameObject ススムくん = GameObject.Find( "ススムくん" );
 		if( ススムくん != null ){
-			Vector3 位置 = ススムくん.transform.Find( GameMasterScript.キャラ名 ).position;
+			GameObject ランナー = ススムくん.GetComponent<ススムくんスクリpuト>().ランナー;
+			Vector3 位置 = ランナー.transform.position;
 			様子 += string.Format( CultureInfo.InvariantCulture, " x={0:0.00} z={1:0.00} ", 位置.x, 位置.z )
-				+ ススムくん.GetComponent<ススムくんスクリpuト>().ランナー.GetComponent<RunnerScript>().今のアニメーション名
+				+ ランナー.GetComponent<RunnerScript>().今のアニメーション名
 				+ " 残機=" + GameMasterScript.残機 + " ボスの残り体力=" + GameMasterScript.ボスの残り体力.ToString( CultureInfo.InvariantCulture );
 		}
 		return 様子;
