@@ -65,17 +65,17 @@ namespace UnityEngine {
 		public static void LogError( object message ){ Console.WriteLine( "Error: " + message ); }
 	}
 
-	public enum SystemLanguage { Chinese, English, French, German, Italian, Japanese, Korean, Portuguese, Spanish, Unknown }
+	public enum SystemLanguage { Chinese, ChineseSimplified, ChineseTraditional, English, French, German, Italian, Japanese, Korean, Portuguese, Spanish, Unknown }
 
 	public static class Application {
-		// The machine's UI culture, which .NET takes from LANG.
+		// The machine's UI culture, which .NET takes from LANG. Like a phone, it tells the two written Chineses apart.
 		public static SystemLanguage systemLanguage {
 			get {
 				switch( CultureInfo.CurrentUICulture.TwoLetterISOLanguageName ){
 					case "ja": return SystemLanguage.Japanese;
 					case "en": return SystemLanguage.English;
 					case "ko": return SystemLanguage.Korean;
-					case "zh": return SystemLanguage.Chinese;
+					case "zh": return ( CultureInfo.CurrentUICulture.Name + CultureInfo.CurrentUICulture.Parent.Name ).Contains( "Hant" ) ? SystemLanguage.ChineseTraditional : SystemLanguage.ChineseSimplified;
 					case "pt": return SystemLanguage.Portuguese;
 					case "de": return SystemLanguage.German;
 					case "es": return SystemLanguage.Spanish;

@@ -16,10 +16,13 @@ public class 文字Tests {
 	}
 
 	[Fact]
-	public void 韓国語ではArialに替わりキャラ名も訳され_日本語ではそのまま(){
+	public void 韓国語ではArialに替わりキャラ名も訳され_中国語も訳され_日本語ではそのまま(){
 		ゲーム.読み込む( "character select", 1, "ko-KR" );
 		Assert.Equal( "- 하쿠레이 레이무 -", 文字( "キャラ名" ).text );
 		Assert.Equal( "Arial", 文字( "キャラ名" ).font.name );
+
+		ゲーム.読み込む( "character select", 1, "zh-CN" );
+		Assert.Equal( " - 博丽灵梦 - ", 文字( "キャラ名" ).text );
 
 		ゲーム.読み込む( "character select", 1, "ja-JP" );
 		Assert.Equal( "- 博麗霊夢 -", 文字( "キャラ名" ).text );
@@ -35,6 +38,22 @@ public class 文字Tests {
 		ゲームオーバー.AddComponent<TextLocalizer>();
 		ゲーム.待つ( 2 * ゲーム.一コマ );
 		Assert.Equal( "Spiel vorbei", ゲームオーバー.GetComponent<Text>().text );
+	}
+
+	[Fact]
+	public void 所持点数が書き換わると新しい点数で訳される(){
+		ゲーム.読み込む( "battle", 1, "en-US" );
+		GameMasterScript.所持コイン = 100;
+		Text 所持点数 = new GameObject( "所持点数" ).AddComponent<Text>();
+		所持点数.text = "所持点数:100";
+		所持点数.gameObject.AddComponent<TextLocalizer>();
+		ゲーム.待つ( 2 * ゲーム.一コマ );
+		Assert.Equal( "Possession points:100", 所持点数.text );
+
+		GameMasterScript.所持コイン = 150;
+		所持点数.text = "所持点数:150";
+		ゲーム.待つ( ゲーム.一コマ );
+		Assert.Equal( "Possession points:150", 所持点数.text );
 	}
 
 	[Fact]

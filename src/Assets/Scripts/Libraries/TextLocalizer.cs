@@ -34,6 +34,8 @@ public class TextLocalizer : MonoBehaviour {
 
 	private Text text;
 	private string tex;
+	//最後にここで書いた文字列
+	private string 書いた文字;
 
 
 
@@ -69,7 +71,10 @@ public class TextLocalizer : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-
+		//ほかのスクリプトが文字列を書き換えたら覚え直す
+		if(text.text != 書いた文字){
+			tex = text.text;
+		}
 
 		if(tex == "ゲームオーバー"){
 		
@@ -693,7 +698,7 @@ public class TextLocalizer : MonoBehaviour {
 				text.fontSize = 韓国語FontSize;
 			}
 
-		}else if (Application.systemLanguage == SystemLanguage.Chinese) {
+		}else if (Application.systemLanguage == SystemLanguage.Chinese || Application.systemLanguage == SystemLanguage.ChineseSimplified || Application.systemLanguage == SystemLanguage.ChineseTraditional) {
 
 			if(text.font.name != "Arial") {
 				text.font = Resources.GetBuiltinResource(typeof(Font), "Arial.ttf") as Font;
@@ -762,6 +767,8 @@ public class TextLocalizer : MonoBehaviour {
 
 		}
 
+		書いた文字 = text.text;
+
 }
 
 
@@ -815,7 +822,7 @@ public class TextLocalizer : MonoBehaviour {
 			else if(キャラの名前 == "少名針妙丸") {return "스쿠나 신묘마루";}
 			else if(キャラの名前 == "鬼人正邪") {return "키진 세이자";}
 
-		}else if (Application.systemLanguage == SystemLanguage.Chinese) {
+		}else if (Application.systemLanguage == SystemLanguage.Chinese || Application.systemLanguage == SystemLanguage.ChineseSimplified || Application.systemLanguage == SystemLanguage.ChineseTraditional) {
 
 			if(キャラの名前 == "博麗霊夢") {return "博丽灵梦";}
 			else if(キャラの名前 == "霧雨魔理沙") {return "雾雨魔理沙";}
