@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-#pragma warning disable 1591
 
 public class BossScript : MonoBehaviour {
     public GameObject GameMaster;
@@ -11,9 +10,7 @@ public class BossScript : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
-        GameObject 変数 = GameObject.Find("GameMaster");
-
-        変数.GetComponent<GameMasterScript>().敵G =  this.gameObject;
+        GameObject.Find("GameMaster").GetComponent<GameMasterScript>().敵G = this.gameObject;
 
         anim = this.GetComponent<Animation> ();
 
@@ -1099,24 +1096,24 @@ public class BossScript : MonoBehaviour {
 
         Debug.Log("敵のジャンプ音");
  
-        anim .CrossFade("OK8.降下意識jiャンpu.vmd", 0.01f);
+        anim.CrossFade("OK8.降下意識jiャンpu.vmd", 0.01f);
     }
 
     public void 敵準備運動() {
 
         Debug.Log ("敵のジャンプ音");
 
-        anim .CrossFade ("goっつええ準備運動.vmd", 0.01f);
+        anim.CrossFade ("goっつええ準備運動.vmd", 0.01f);
     }
 
     public void 敵敗北() {
 
         //計測完了
 
-        if(MenuScript . ステージ数 == 19) {
-            GameMaster . GetComponent<GameMasterScript>().ランフラグ = false;
+        if(MenuScript.ステージ数 == 19) {
+            GameMaster.GetComponent<GameMasterScript>().ランフラグ = false;
 
-            Debug.Log("計測完了！オンラインにつなげ！！！！！！タイムは" + GameMaster . GetComponent<GameMasterScript>().rtatimer);
+            Debug.Log("計測完了！オンラインにつなげ！！！！！！タイムは" + GameMaster.GetComponent<GameMasterScript>().rtatimer);
         }
 
         Debug.Log("敵がやられたー");
@@ -1133,7 +1130,7 @@ public class BossScript : MonoBehaviour {
 
 
         anim.wrapMode  =  WrapMode.Once;
-        anim .CrossFade ("やられた.vmd", 0.01f);
+        anim.CrossFade ("やられた.vmd", 0.01f);
 
     }
 
@@ -1152,18 +1149,18 @@ public class BossScript : MonoBehaviour {
 
             if (GameMasterScript.ボスの残り体力 > 0) {
                 int いちからさん = Random.Range (1, 4);
-                int いちからご = Random.Range (1, 4); // 最小値以上、最大値未満の乱数を返す
+                int 場所の番号 = Random.Range (1, 4); // 最小値以上、最大値未満の乱数を返す
                 GameObject effect = null;
                           
                 Vector3 生成場所 = new Vector3 (-140.87f, -4.62f, -70.20f);
 
-                if (いちからご == 1) {
+                if (場所の番号 == 1) {
                     生成場所 = new Vector3 (-140.87f, -4.62f, -70.20f);                
 
-                } else if (いちからご == 2) {
+                } else if (場所の番号 == 2) {
                     生成場所 = new Vector3 (-138.3f, -4.62f, -72.10f);                
 
-                } else if (いちからご == 3) {
+                } else if (場所の番号 == 3) {
                     生成場所 = new Vector3(-138.3f, -4.62f, -73.20f);    
                 } else {
                     生成場所 = new Vector3(-138.3f, -4.62f, -73.20f);					
@@ -1205,7 +1202,7 @@ public class BossScript : MonoBehaviour {
     //以下は弾の生成の仕方
     public void 弾下生成1三連続 ( float 難易度 , float ずらし  ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1226,7 +1223,7 @@ public class BossScript : MonoBehaviour {
         effect.name = "下buttle";
 
 
-        effect  = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         ずらし = 0.4f;
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
@@ -1248,7 +1245,7 @@ public class BossScript : MonoBehaviour {
         effect.name = "下buttle";
 
 
-        effect  = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         ずらし = 1.0f;
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
@@ -1273,7 +1270,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾下生成2シンプル ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 3;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1292,7 +1289,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾下生成3右奥経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1310,7 +1307,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成4左奥経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1329,7 +1326,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾下生成5右敵の横経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1348,7 +1345,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾下生成6左敵の横経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1367,7 +1364,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾下生成7右ちょっと手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1385,7 +1382,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成8左ちょっと手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1403,7 +1400,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成9右だいぶ手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1421,7 +1418,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成10左だいぶ手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1439,7 +1436,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成11左手前から左奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1462,7 +1459,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成12右手前から右奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1485,7 +1482,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成13左手前から右奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1509,7 +1506,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾下生成14右手前から左奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1532,7 +1529,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成15右奥から左手前から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1555,7 +1552,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成16左奥から右手前から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1580,7 +1577,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾下生成17左からのイナズマ ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1608,7 +1605,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾下生成18右からのイナズマ ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("下buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1637,7 +1634,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成1三連続 ( float 難易度 , float ずらし  ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1658,7 +1655,7 @@ public class BossScript : MonoBehaviour {
         effect.name = "真ん中buttle";
 
 
-        effect  = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         ずらし = 0.4f;
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
@@ -1680,7 +1677,7 @@ public class BossScript : MonoBehaviour {
         effect.name = "真ん中buttle";
 
 
-        effect  = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         ずらし = 1.0f;
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
@@ -1707,7 +1704,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成2シンプル ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 3;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1726,7 +1723,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成3右奥経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1744,7 +1741,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成4左奥経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1763,7 +1760,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成5右敵の横経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1782,7 +1779,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成6左敵の横経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1801,7 +1798,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成7右ちょっと手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1819,7 +1816,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成8左ちょっと手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1837,7 +1834,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成9右だいぶ手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1855,7 +1852,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成10左だいぶ手前経由 ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1874,7 +1871,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成11左手前から左奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1897,7 +1894,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成12右手前から右奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1920,7 +1917,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成13左手前から右奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1944,7 +1941,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成14右手前から左奥から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1967,7 +1964,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成15右奥から左手前から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -1989,7 +1986,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成16左奥から右手前から来る ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -2014,7 +2011,7 @@ public class BossScript : MonoBehaviour {
 
     public void 弾真ん中生成17左からのイナズマ ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
@@ -2043,7 +2040,7 @@ public class BossScript : MonoBehaviour {
     }
     public void 弾真ん中生成18右からのイナズマ ( float 難易度  , float ずらし ) {
         GameObject effect ;
-        effect = (GameObject )Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f)) as GameObject;
+        effect = (GameObject)Object.Instantiate (Resources.Load ("真ん中buttle"), new Vector3(-137.83f, -4.474f, -73.59f), Quaternion.Euler (0f,11.15f,0f));
         effect.AddComponent<ウルトラ弾スクリpuト>();
         effect.GetComponent<ウルトラ弾スクリpuト>().最終フェイズ = 4;
         effect.GetComponent<ウルトラ弾スクリpuト>().動き出すまでの時間 = 0f;
