@@ -54,9 +54,7 @@ public class TextLocalizer : MonoBehaviour {
 			Debug.Log ("ここに適応する");
 
 									//文字の大きさ
-							float a = text.fontSize;
-							float b = a * 0.43f;
-							text.fontSize = (int)b;
+							text.fontSize = (int)(text.fontSize * 0.43f);
 
 							
 		}
